@@ -25,20 +25,18 @@ namespace HelperMethods
             Array.Reverse(revCity);
 
             string result = "";
-            // Pieces join with no separator, so "Ann" and "Lee" give "nnAeeL".
             foreach (var item in revName)
             {
                 result = result + item.ToString();
             }
 
-            // result is never null at this point, since concatenation always yields a string.
-            result = result ?? "";
+            result = result + " ";
             foreach (var item in revLastName)
             {
                 result = result + item.ToString();
             }
 
-            result = result ?? "";
+            result = result + " ";
             foreach (var item in revCity)
             {
                 result = result + item.ToString();
